@@ -118,6 +118,8 @@ namespace FPCLib
     [Guid("9F11296C-FC14-4014-B354-DD585B08D5F4")]
     public interface IFPCRef
     {
+        [DispId(0)]
+        string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(0x65)]
         void Save([In] bool fResetRequiredServices = false, [In] bool fReloadConfiguration = true);

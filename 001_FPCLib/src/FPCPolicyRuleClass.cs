@@ -78,6 +78,12 @@ namespace FPCLib
         /// </summary>
         [TypeLibFunc((short) 0x40), DispId(0x75), MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ImportAsNew([MarshalAs(UnmanagedType.IUnknown), In] object pDocument, [In] int OptionalData, [In, DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr), Optional] string EncryptionPassword, [In, Optional, DefaultParameterValue(false)] bool CleanCollections, [Optional, In, DefaultParameterValue(false)] bool fResetRequiredServices, [DefaultParameterValue(true), Optional, In] bool fReloadConfiguration, [DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr), Optional] out string pbstrNewItemKey);
+        [DispId(0)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(1)]
+        public virtual extern string Description { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; [param: MarshalAs(UnmanagedType.BStr), In] [MethodImpl(MethodImplOptions.InternalCall)] set; }
+        [DispId(9)]
+        public virtual extern FPCSelectionIPs SourceSelectionIPs { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
         [MethodImpl(MethodImplOptions.InternalCall), DispId(11)]
         public virtual extern void SetAppliesAlways();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(12)]
@@ -88,6 +94,8 @@ namespace FPCLib
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x10)]
         public virtual extern void SetLimitSourcePortRange([In] int PortLow, [In] int PortHi);
+        [DispId(0x11)]
+        public virtual extern FPCAccessProperties AccessProperties { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 
         /// <summary>
         /// From here on, explicit implementations serve callers holding the object as

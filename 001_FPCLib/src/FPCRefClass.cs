@@ -12,6 +12,8 @@ namespace FPCLib
     [ComImport, DefaultMember("Name"), Guid("B06A9AE5-9E1C-4752-ACFD-BB2CCA9DCA0A"), ClassInterface(ClassInterfaceType.None)]
     public class FPCRefClass : IFPCRef, FPCRef, IFPCEERef, IFPCRefInternal
     {
+        [DispId(0)]
+        public virtual extern string Name { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x65)]
         public virtual extern void Save([Optional, DefaultParameterValue(false), In] bool fResetRequiredServices, [Optional, DefaultParameterValue(true), In] bool fReloadConfiguration);
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]

@@ -104,6 +104,8 @@ namespace FPCLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(117), TypeLibFunc(64)]
 		public virtual extern void ImportAsNew([In][MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In][MarshalAs(UnmanagedType.BStr), Optional, DefaultParameterValue("0")] string EncryptionPassword, [In, Optional, DefaultParameterValue(false)] bool CleanCollections, [In, Optional, DefaultParameterValue(false)] bool fResetRequiredServices, [In, Optional, DefaultParameterValue(true)] bool fReloadConfiguration, [Optional, DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr)] out string pbstrNewItemKey);
+		[DispId(5)]
+		public virtual extern FPCComputerSets ComputerSets { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall)] get; }
 
 		/// <summary>
 		/// Explicit implementations of IFPCRuleElements2. Their parameters have no defaults, so

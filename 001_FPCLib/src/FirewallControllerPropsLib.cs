@@ -116,6 +116,10 @@ namespace FPCLib {
                          [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.DefaultParameterValue(false)] bool fResetRequiredServices, 
                          [System.Runtime.InteropServices.In()][System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.DefaultParameterValue(true)] bool fReloadConfiguration, 
                          [System.Runtime.InteropServices.Optional()][System.Runtime.InteropServices.DefaultParameterValue("0")][System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrNewItemKey);
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        FPCRefs Networks { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        [System.Runtime.InteropServices.DispIdAttribute(6)]
+        FPCRefs ComputerSets { [return: System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
     }
     
     /// <summary>

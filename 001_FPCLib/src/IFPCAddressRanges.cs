@@ -137,6 +137,10 @@ namespace FPCLib
 		/// </summary>
 		[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(4)]
 		void SetIps([MarshalAs(UnmanagedType.BStr)] string IP_From, [MarshalAs(UnmanagedType.BStr)] string IP_To);
+		[DispId(0)]
+		string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
+		string IP_From { [return: MarshalAs(UnmanagedType.BStr)] get; }
+		string IP_To { [return: MarshalAs(UnmanagedType.BStr)] get; }
 	}
 
 }

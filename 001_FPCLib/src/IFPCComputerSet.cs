@@ -80,5 +80,10 @@ namespace FPCLib {
         [DispId(117)]
         [TypeLibFunc(((short)(64)))]
         void ImportAsNew([In()] [MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In()] int OptionalData, [Optional()] [DefaultParameterValue("0")] [In()] [MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [Optional()] [DefaultParameterValue(false)] [In()] bool CleanCollections, [Optional()] [DefaultParameterValue(false)] [In()] bool fResetRequiredServices, [Optional()] [DefaultParameterValue(true)] [In()] bool fReloadConfiguration, [Optional()] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] out string pbstrNewItemKey);
+        [DispId(0)]
+        string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        string Description { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        FPCComputers Computers { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        FPCAddressRanges AddressRanges { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -104,6 +104,12 @@ namespace FPCLib
         [TypeLibFunc(((short)(64)))]
         void ImportAsNew([In, MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In, MarshalAs(UnmanagedType.BStr)] [Optional] [DefaultParameterValue("0")] string EncryptionPassword, [In] [Optional] [DefaultParameterValue(false)] bool CleanCollections, [In] [Optional] [DefaultParameterValue(false)] bool fResetRequiredServices, [In] [Optional] [DefaultParameterValue(true)] bool fReloadConfiguration, [MarshalAs(UnmanagedType.BStr)] [Optional] [DefaultParameterValue("0")] out string pbstrNewItemKey);
         
+        [DispId(11)]
+        FPCArrayPolicy ArrayPolicy { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
+        [DispId(13)]
+        FPCRuleElements RuleElements { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        
         /// <summary>
         /// Services is an FpcServices value passed by value to the server.
         /// </summary>

@@ -77,6 +77,10 @@ namespace FPCLib
         [DispId(117)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void ImportAsNew([In, MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In, Optional, DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In, Optional, DefaultParameterValue(false)] bool CleanCollections, [In, Optional, DefaultParameterValue(false)] bool fResetRequiredServices, [In, Optional, DefaultParameterValue(true)] bool fReloadConfiguration, [Optional, DefaultParameterValue("0"), MarshalAs(UnmanagedType.BStr)] out string pbstrNewItemKey);
+        [DispId(11)]
+        public virtual extern FPCArrayPolicy ArrayPolicy { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        [DispId(13)]
+        public virtual extern FPCRuleElements RuleElements { [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// FpcServices selects which services restart. Callers can combine several of them if the
         /// enum allows flags.

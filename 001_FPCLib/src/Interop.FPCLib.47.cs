@@ -11,7 +11,7 @@ namespace FPCLib
     //  Inherited Interface with common methods to work with IIS configuration
     //
     [Guid("7D19A32F-5E00-4CD1-863E-9041732AA574")]
-    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FDispatchable)]
+    [TypeLibType(TypeLibTypeFlags.FDual | TypeLibTypeFlags.FNonExtensible | TypeLibTypeFlags.FDispatchable)]
     [ComImport()]
     public interface IFPCPersist
     {
@@ -71,15 +71,6 @@ namespace FPCLib
         void LoadDocProperties([In(), MarshalAs(UnmanagedType.IUnknown)] object pDocument, [Out(), Optional(), DefaultParameterValue("0")] [MarshalAs(UnmanagedType. BStr)] out string ItemType, [Out(), Optional(), DefaultParameterValue(0)] out int OptionalData, [Out(), Optional(), DefaultParameterValue("0")] [MarshalAs(UnmanagedType. BStr)] out string Comment);
 
         /// <summary>
-        /// Refresh takes no arguments. Its DispId of 100 is shared with the Refresh of
-        /// IFPCLinkTranslationPatterns, so late-bound code that calls by DispId reaches the
-        /// matching method on either interface.
-        /// </summary>
-        [DispId(100)]
-        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
-        void Refresh();
-
-        /// <summary>
         /// The defaults are the same pair as on Import: services are left alone and the cache is
         /// reloaded. Pass fResetRequiredServices=true only when the services should be started or
         /// stopped as part of the save.
@@ -87,6 +78,15 @@ namespace FPCLib
         [DispId(101)]
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         void Save([In(), Optional(), DefaultParameterValue(false)] bool fResetRequiredServices, [In(), Optional(), DefaultParameterValue(true)] bool fReloadConfiguration);
+
+        /// <summary>
+        /// Refresh takes no arguments. Its DispId of 100 is shared with the Refresh of
+        /// IFPCLinkTranslationPatterns, so late-bound code that calls by DispId reaches the
+        /// matching method on either interface.
+        /// </summary>
+        [DispId(100)]
+        [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+        void Refresh();
 
         /// <summary>
         /// TypeLibFunc value 1 is the restricted flag, which hides this method from scripting

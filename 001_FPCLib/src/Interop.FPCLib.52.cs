@@ -149,6 +149,15 @@ namespace FPCLib
                 [System.Runtime.InteropServices.DefaultParameterValueAttribute("0")] [System.Runtime.InteropServices.OutAttribute()]
                 [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrNewItemKey);
         
+        [System.Runtime.InteropServices.DispIdAttribute(0)]
+        string Name { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(1)]
+        string Description { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; [param: System.Runtime.InteropServices.InAttribute(), System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] set; }
+        
+        [System.Runtime.InteropServices.DispIdAttribute(9)]
+        FPCLib.FPCSelectionIPs SourceSelectionIPs { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        
         /// <summary>
         /// AppliesAlways is exposed read-only on the derived interface. This method and SetSchedule
         /// are the ways to change when the rule applies.
@@ -168,6 +177,9 @@ namespace FPCLib
         void SetLimitSourcePortRange(
                 [System.Runtime.InteropServices.InAttribute()] int PortLow, 
                 [System.Runtime.InteropServices.InAttribute()] int PortHi);
+        
+        [System.Runtime.InteropServices.DispIdAttribute(17)]
+        FPCLib.FPCAccessProperties AccessProperties { [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
     }
 
     /// <summary>

@@ -214,6 +214,9 @@ namespace FPCLib
         [DispId(117)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void ImportAsNew([In(), MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In()] int OptionalData, [In(), MarshalAs(UnmanagedType.BStr), Optional()] [DefaultParameterValue("0")] string EncryptionPassword, [In(), Optional()] [DefaultParameterValue(false)] bool CleanCollections, [In(), Optional()] [DefaultParameterValue(false)] bool fResetRequiredServices, [In(), Optional()] [DefaultParameterValue(true)] bool fReloadConfiguration, [Out(), MarshalAs(UnmanagedType.BStr), Optional()] [DefaultParameterValue("0")] out string pbstrNewItemKey);
+        [DispId(0)]
+        public virtual extern string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string IPAddress { [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
     
     [DefaultMember("Name")]
@@ -305,5 +308,10 @@ namespace FPCLib
         [DispId(117)]
         [TypeLibFunc(TypeLibFuncFlags.FHidden)]
         public virtual extern void ImportAsNew([In(), MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In()] int OptionalData, [In(), MarshalAs(UnmanagedType.BStr), Optional()] [DefaultParameterValue("0")] string EncryptionPassword, [In(), Optional()] [DefaultParameterValue(false)] bool CleanCollections, [In(), Optional()] [DefaultParameterValue(false)] bool fResetRequiredServices, [In(), Optional()] [DefaultParameterValue(true)] bool fReloadConfiguration, [Out(), MarshalAs(UnmanagedType.BStr), Optional()] [DefaultParameterValue("0")] out string pbstrNewItemKey);
+        [DispId(0)]
+        public virtual extern string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string Description { [return: MarshalAs(UnmanagedType.BStr)] get; [param: In, MarshalAs(UnmanagedType.BStr)] set; }
+        public virtual extern FPCComputers Computers { [return: MarshalAs(UnmanagedType.Interface)] get; }
+        public virtual extern FPCAddressRanges AddressRanges { [return: MarshalAs(UnmanagedType.Interface)] get; }
     }
 }

@@ -221,5 +221,9 @@ namespace FPCLib
         /// </summary>
         [DispId(4)]
         public virtual extern void SetIps([MarshalAs(UnmanagedType.BStr)] string IP_From, [MarshalAs(UnmanagedType.BStr)] string IP_To);
+        [DispId(0)]
+        public virtual extern string Name { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string IP_From { [return: MarshalAs(UnmanagedType.BStr)] get; }
+        public virtual extern string IP_To { [return: MarshalAs(UnmanagedType.BStr)] get; }
     }
 }
