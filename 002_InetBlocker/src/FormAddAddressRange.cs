@@ -44,8 +44,9 @@ namespace InetBlocker
         }
 
         /// <summary>
-        /// btnOK already returns DialogResult.OK, so every failed check resets it to None to keep
-        /// the dialog open.
+        /// The dialog closes with DialogResult.OK only once every check has passed; a failed check
+        /// leaves it None and the dialog open (btnOK has no DialogResult of its own, see
+        /// FormAddGroup).
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -94,6 +95,8 @@ namespace InetBlocker
                 // The name is written last, because a duplicate name raises ConstraintException
                 // from the table.
                 _row["Name"] = tbName.Text;
+
+                this.DialogResult = DialogResult.OK;
             }
             catch (ConstraintException)
             {
@@ -164,7 +167,6 @@ namespace InetBlocker
             this.btnOK.AccessibleName = null;
             resources.ApplyResources(this.btnOK, "btnOK");
             this.btnOK.BackgroundImage = null;
-            this.btnOK.DialogResult = DialogResult.OK;
             this.btnOK.Font = null;
             this.btnOK.Name = "btnOK";
             this.btnOK.UseVisualStyleBackColor = true;

@@ -28,8 +28,9 @@ namespace InetBlocker
         }
 
         /// <summary>
-        /// btnOK already returns DialogResult.OK, so each rejection sets None to keep the dialog
-        /// open.
+        /// The dialog closes with DialogResult.OK only once the name is taken; each rejection leaves
+        /// it None and the dialog open. (Under Mono a button's own DialogResult closes the dialog
+        /// whatever its Click handler does, so btnOK has none.)
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
         {
@@ -47,6 +48,8 @@ namespace InetBlocker
                 // A duplicate name raises ConstraintException from the table's constraint. The
                 // name is then cleared and the user asked for another.
                 _row["Name"] = tbGroupName.Text;
+
+                this.DialogResult = DialogResult.OK;
             }
             catch (ConstraintException)
             {
@@ -113,7 +116,6 @@ namespace InetBlocker
             this.btnOK.AccessibleName = null;
             resources.ApplyResources(this.btnOK, "btnOK");
             this.btnOK.BackgroundImage = null;
-            this.btnOK.DialogResult = DialogResult.OK;
             this.btnOK.Font = null;
             this.btnOK.Name = "btnOK";
             this.btnOK.UseVisualStyleBackColor = true;

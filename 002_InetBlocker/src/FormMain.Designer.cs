@@ -304,6 +304,8 @@ namespace InetBlocker
             this.dgvGroups.RowHeadersVisible = false;
             this.dgvGroups.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.dgvGroups.CellEndEdit += new System.Windows.Forms.DataGridViewCellEventHandler(this.dgvGroups_CellEndEdit);
+            this.dgvGroups.CellFormatting += new System.Windows.Forms.DataGridViewCellFormattingEventHandler(this.dgvGroups_CellFormatting);
+            this.dgvGroups.EditingControlShowing += new System.Windows.Forms.DataGridViewEditingControlShowingEventHandler(this.dgvGroups_EditingControlShowing);
             this.dgvGroups.CellMouseDoubleClick += new System.Windows.Forms.DataGridViewCellMouseEventHandler(this.dgvGroups_CellMouseDoubleClick);
             this.dgvGroups.SelectionChanged += new System.EventHandler(this.dgvGroups_SelectionChanged);
             this.dgvGroups.UserDeletingRow += new System.Windows.Forms.DataGridViewRowCancelEventHandler(this.dgvGroups_UserDeletingRow);
@@ -323,12 +325,12 @@ namespace InetBlocker
             // dgvcEnabled
             // 
             this.dgvcEnabled.DataPropertyName = "Enabled";
-            this.dgvcEnabled.DataSource = this.dsISAData;
-            this.dgvcEnabled.DisplayMember = "TableLogicalValues.CzechValue";
+            this.dgvcEnabled.DataSource = this.dtLogicalValues;
+            this.dgvcEnabled.DisplayMember = "CzechValue";
             resources.ApplyResources(this.dgvcEnabled, "dgvcEnabled");
             this.dgvcEnabled.Name = "dgvcEnabled";
             this.dgvcEnabled.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.dgvcEnabled.ValueMember = "TableLogicalValues.LogicalValue";
+            this.dgvcEnabled.ValueMember = "LogicalValue";
             // 
             // dgvcDescription
             // 

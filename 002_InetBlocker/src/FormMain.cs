@@ -17,6 +17,11 @@ namespace InetBlocker
         public FormMain()
         {
             InitializeComponent();
+            // Mono's binding source drops its DataMember while the data set is still initialising,
+            // so the grid is bound to the groups table again here.
+            bindingSourceISAData.DataMember = MAIN_TABLE_NAME;
+            dgvGroups.DataSource = null;
+            dgvGroups.DataSource = bindingSourceISAData;
             this.Text = "InetBlocker Admin 1.0 RC5";
         }
 
@@ -250,6 +255,44 @@ namespace InetBlocker
         {
             //zmeneny obsah
             InetBlockerConfiguration.ContentChanged = true;
+        }
+
+        /// <summary>
+        /// Mono's combo cells don't show the display member, so the Enabled column is translated
+        /// here: Yes stands for false and No for true.
+        /// </summary>
+        private void dgvGroups_CellFormatting(object sender, DataGridViewCellFormattingEventArgs e)
+        {
+            if (e.ColumnIndex == dgvcEnabled.Index && e.Value is bool)
+            {
+                e.Value = (bool)e.Value ? StringsResource.No : StringsResource.Yes;
+                e.FormattingApplied = true;
+            }
+        }
+
+        /// <summary>
+        /// Mono's combo editor neither starts on the cell's value nor maps a choice back to its
+        /// value, so the choice is written to the cell as it is made.
+        /// </summary>
+        private void dgvGroups_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
+        {
+            ComboBox comboBox = e.Control as ComboBox;
+            if (comboBox == null)
+                return;
+            comboBox.SelectedValue = dgvGroups.CurrentCell.Value;
+            comboBox.SelectedIndexChanged -= comboBoxEnabled_SelectedIndexChanged;
+            comboBox.SelectedIndexChanged += comboBoxEnabled_SelectedIndexChanged;
+        }
+
+        private void comboBoxEnabled_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            ComboBox comboBox = (ComboBox)sender;
+            if (comboBox.SelectedValue is bool && !comboBox.SelectedValue.Equals(dgvGroups.CurrentCell.Value))
+            {
+                dgvGroups.CurrentCell.Value = comboBox.SelectedValue;
+                dgvGroups.CancelEdit();
+                dgvGroups_CellEndEdit(dgvGroups, null);
+            }
         }
 
         private void FormMain_Shown(object sender, EventArgs e)
