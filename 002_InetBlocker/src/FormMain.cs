@@ -57,9 +57,8 @@ namespace InetBlocker
                 foreach (ISAComputerSet cISAComputerSet in cISAComputerSets)
                 {
                     // Passing null for ID lets the auto-increment column assign it, and the items
-                    // below use that value as their link. Description is not supplied and stays
-                    // DBNull.
-                    DataRow nrNewMainRow = dsISAData.Tables[MAIN_TABLE_NAME].Rows.Add(null, cISAComputerSet.Name, cISAComputerSet.Enabled);
+                    // below use that value as their link.
+                    DataRow nrNewMainRow = dsISAData.Tables[MAIN_TABLE_NAME].Rows.Add(null, cISAComputerSet.Name, cISAComputerSet.Enabled, cISAComputerSet.Description);
                     //iterace pres pocitace v ramci aktualni sady
                     foreach (ISAComputer cISAComputer in cISAComputerSet.Computers)
                     {

@@ -27,7 +27,7 @@ namespace InetBlocker.Tests
             Ui.Sets(main).Rows.Add(null, "Old", true);
             Ui.Click(main, "btnSaveData");
             Ui.Sets(main).Clear();
-            DataRow lab = Ui.Sets(main).Rows.Add(null, "Lab", true);
+            DataRow lab = Ui.Sets(main).Rows.Add(null, "Lab", true, "first floor");
             Ui.Items(main).Rows.Add(null, "pc1", "10.0.0.5", RecordType.Computer, lab["ID"]);
             Ui.Items(main).Rows.Add(null, "lab", "10.0.0.20 - 10.0.0.30", RecordType.AddressRange, lab["ID"]);
             Ui.Sets(main).Rows.Add(null, "Office", false);
@@ -48,7 +48,7 @@ namespace InetBlocker.Tests
 
             main = Ui.ShowMain();
             Ui.Click(main, "btnReadData");
-            Assert.Equal("Lab True;Office False", string.Join(";", Ui.Sets(main).Rows.Cast<DataRow>().Select(r => r["Name"] + " " + r["Enabled"])));
+            Assert.Equal("Lab True first floor;Office False ", string.Join(";", Ui.Sets(main).Rows.Cast<DataRow>().Select(r => r["Name"] + " " + r["Enabled"] + " " + r["Description"])));
             Assert.Equal("pc1 10.0.0.5;lab 10.0.0.20 - 10.0.0.30", string.Join(";", Ui.Items(main).Rows.Cast<DataRow>().Select(r => r["Name"] + " " + r["IPAddresses"])));
             Ui.Close(main);
         }
