@@ -16,6 +16,7 @@ namespace FPCLib {
         void Progress([System.Runtime.InteropServices.In] int Percentage);
     }
     
+#if false // second copy of IFPCPersist: the kept copy is in Interop.FPCLib.47.cs
     /// <summary>
     /// TypeLibType 4288 marks a dual interface, so members bind by vtable slot: method order here
     /// must match the type library exactly, and reordering or inserting members calls the wrong
@@ -105,6 +106,7 @@ namespace FPCLib {
         [System.Runtime.InteropServices.DispId(117)]
         void ImportAsNew([System.Runtime.InteropServices.In] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.IUnknown)] object pDocument, [System.Runtime.InteropServices.In] int OptionalData, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue("0")] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] string EncryptionPassword, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool CleanCollections, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(false)] bool fResetRequiredServices, [System.Runtime.InteropServices.In] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue(true)] bool fReloadConfiguration, [System.Runtime.InteropServices.Out] [System.Runtime.InteropServices.Optional] [System.Runtime.InteropServices.DefaultParameterValue("0")] [System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.BStr)] out string pbstrNewItemKey);
     }
+#endif
     
     /// <summary>
     /// DefaultMember "Item" makes Item the indexer-style default member for COM and late-bound

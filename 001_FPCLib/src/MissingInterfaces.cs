@@ -1,100 +1,10 @@
-// Interfaces, and the persist-sink delegate, that no built file declares (the sink and policy-assignment types as in the left-out Interop.FPCLib.51.cs).
+// Interfaces that no file of the first commit declares.
 namespace FPCLib
 {
     using System.Collections;
     using System.Reflection;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
-
-    [ComImport, InterfaceType(ComInterfaceType.InterfaceIsIDispatch), TypeLibType((short)4096), Guid("D5DF7881-38EF-48D8-94F8-74B8994ECCC2")]
-    public interface IFPCPersistSink
-    {
-        [DispId(1)]
-        void Progress([In] int Percentage);
-    }
-
-    [ComImport, TypeLibType((short)4288), DefaultMember("Item"), Guid("63B19C74-2D90-40B6-A432-C61C03DE7826")]
-    public interface IFPCPoliciesInTemplate : IEnumerable
-    {
-        [DispId(0)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        FPCPolicyInTemplate Item([MarshalAs(UnmanagedType.Struct)] object v);
-        [DispId(-4)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        new IEnumerator GetEnumerator();
-    }
-
-    [ComVisible(false)]
-    public delegate void IFPCPersistSink_ProgressEventHandler([In] int Percentage);
-
-    [ComImport, TypeLibType((short)4288), Guid("B505D2AC-4F70-4761-BAAD-B8A6AE2B96BA"), DefaultMember("Item")]
-    public interface IFPCPathMappings : IEnumerable
-    {
-        [DispId(-4)]
-        [return: MarshalAs(UnmanagedType.CustomMarshaler, MarshalType="System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=2.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
-        new IEnumerator GetEnumerator();
-        [DispId(0)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        FPCPathMapping Item([In] [MarshalAs(UnmanagedType.Struct)] object Index);
-        [DispId(102)]
-        [return: MarshalAs(UnmanagedType.Interface)]
-        FPCPathMapping Add([In] [MarshalAs(UnmanagedType.BStr)] string InternalPath, [In] bool SameAsInternal, [In] [MarshalAs(UnmanagedType.BStr)] string ExternalPath);
-        [DispId(103)]
-        void Remove([In] [MarshalAs(UnmanagedType.Struct)] object v);
-        [DispId(100)]
-        void Refresh();
-        [DispId(101)]
-        void Save([In] [Optional] [DefaultParameterValue(false)] bool fResetRequiredServices, [In] [Optional] [DefaultParameterValue(true)] bool fReloadConfiguration);
-    }
-
-    [ComImport, TypeLibType((short)4288), Guid("7DE6F15C-17A0-40E8-AABD-5F409F0EFE9C")]
-    public interface IFPCPolicyAssignment2 : IFPCEEPolicyAssignment
-    {
-        [DispId(106)]
-        void Export([In] [MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] string Comment);
-        [DispId(107)]
-        void Import([In] [MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In] [Optional] [DefaultParameterValue(false)] bool CleanCollections, [In] [Optional] [DefaultParameterValue(false)] bool fResetRequiredServices, [In] [Optional] [DefaultParameterValue(true)] bool fReloadConfiguration);
-        [DispId(119)]
-        void ExportToFile([In] [MarshalAs(UnmanagedType.BStr)] string XmlFileName, [In] int OptionalData, [In] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] string Comment);
-        [DispId(118)]
-        void ImportFromFile([In] [MarshalAs(UnmanagedType.BStr)] string XmlFileName, [In] int OptionalData, [In] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In] [Optional] [DefaultParameterValue(false)] bool CleanCollections, [In] [Optional] [DefaultParameterValue(false)] bool fResetRequiredServices, [In] [Optional] [DefaultParameterValue(true)] bool fReloadConfiguration);
-        [DispId(113)]
-        bool CanImport([In] [MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] [Optional] [DefaultParameterValue(false)] bool bValidateSchema);
-        [DispId(108)]
-        void LoadDocProperties([In] [MarshalAs(UnmanagedType.IUnknown)] object pDocument, [Out] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] out string ItemType, [Out] [Optional] [DefaultParameterValue(0)] out int OptionalData, [Out] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] out string Comment);
-        [DispId(101)]
-        void Save([In] [Optional] [DefaultParameterValue(false)] bool fResetRequiredServices, [In] [Optional] [DefaultParameterValue(true)] bool fReloadConfiguration);
-        [DispId(100)]
-        void Refresh();
-        [DispId(114)]
-        string PersistentName { [DispId(114)] [return: MarshalAs(UnmanagedType.BStr)] get; }
-        [DispId(105)]
-        FPCVendorParametersSets VendorParametersSets { [DispId(105)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [TypeLibFunc((short)1)]
-        [DispId(111)]
-        void WaitForChanges([In] uint hEvent);
-        [DispId(112)]
-        [TypeLibFunc((short)1)]
-        void CancelWaitForChanges();
-        [DispId(115)]
-        int GetServiceRestartMask();
-        [TypeLibFunc((short)64)]
-        [DispId(116)]
-        int GetDirtyFeatureMask();
-        [TypeLibFunc((short)64)]
-        [DispId(117)]
-        void ImportAsNew([In] [MarshalAs(UnmanagedType.IUnknown)] object pDocument, [In] int OptionalData, [In] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] string EncryptionPassword, [In] [Optional] [DefaultParameterValue(false)] bool CleanCollections, [In] [Optional] [DefaultParameterValue(false)] bool fResetRequiredServices, [In] [Optional] [DefaultParameterValue(true)] bool fReloadConfiguration, [Out] [Optional] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] out string pbstrNewItemKey);
-        [DispId(1)]
-        void SetEnterprisePolicy([In] [MarshalAs(UnmanagedType.BStr)] string EnterprisePolicyName);
-        [DispId(2)]
-        FPCRef EnterprisePolicyUsed { [DispId(2)] [return: MarshalAs(UnmanagedType.Interface)] get; }
-        [DispId(3)]
-        bool EnableDenyRules { [DispId(3)] get; [DispId(3)] [param: In] set; }
-        [DispId(4)]
-        bool EnableAllowRules { [DispId(4)] get; [DispId(4)] [param: In] set; }
-        [DispId(5)]
-        bool EnablePublishingRules { [DispId(5)] get; [DispId(5)] [param: In] set; }
-    }
 
     [ComImport, Guid("85300C96-5EE9-4865-84E0-7D0AB84E6358"), TypeLibType(TypeLibTypeFlags.FHidden)]
     public interface IFPCPersistSink_Event { }
