@@ -83,6 +83,10 @@ namespace FPCLib {
         [System.Runtime.InteropServices.DispIdAttribute(100)]
         public virtual extern void Refresh();
         
+        extern string IFPCEEEnterpriseNetworks.PersistentName { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] get; }
+        
+        extern FPCVendorParametersSets IFPCEEEnterpriseNetworks.VendorParametersSets { [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)] [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] get; }
+        
         /// <summary>
         /// TypeLibFunc flag 1 marks this as restricted, so it is hidden from scripting clients.
         /// hEvent is a handle passed as a 32-bit uint, which cannot carry a 64-bit handle value.

@@ -48,6 +48,10 @@ namespace FPCLib
         void Save([In] bool fResetRequiredServices = false, [In] bool fReloadConfiguration = true);
         [DispId(100), MethodImpl(MethodImplOptions.InternalCall)]
         void Refresh();
+        [DispId(0x72)]
+        string PersistentName { [DispId(0x72), MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x69)]
+        FPCVendorParametersSets VendorParametersSets { [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// TypeLibFunc(1) marks this method restricted. hEvent is marshalled as a 32-bit unsigned
         /// value.
