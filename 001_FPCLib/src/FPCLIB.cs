@@ -182,6 +182,10 @@ namespace FPCLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void Refresh();
 
+        extern string IFPCConnectionLimitPolicy.PersistentName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+        extern FPCVendorParametersSets IFPCConnectionLimitPolicy.VendorParametersSets { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
         /// <summary>
         /// TypeLibFunc 1 marks this member as restricted in the type library, so scripting clients
         /// do not see it. The event handle is passed as a 32-bit unsigned value.

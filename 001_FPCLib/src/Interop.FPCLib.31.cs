@@ -116,6 +116,13 @@ namespace FPCLib
         void Save([In] bool fResetRequiredServices = false, [In] bool fReloadConfiguration = true);
         [MethodImpl(MethodImplOptions.InternalCall), DispId(100)]
         void Refresh();
+
+        [DispId(0x72)]
+        string PersistentName { [return: MarshalAs(UnmanagedType.BStr)] [DispId(0x72), MethodImpl(MethodImplOptions.InternalCall)] get; }
+
+        [DispId(0x69)]
+        FPCVendorParametersSets VendorParametersSets { [return: MarshalAs(UnmanagedType.Interface)] [MethodImpl(MethodImplOptions.InternalCall), DispId(0x69)] get; }
+
         /// <summary>
         /// Starts a change notification on the given event handle. Any caller that stops waiting
         /// early must use CancelWaitForChanges.
