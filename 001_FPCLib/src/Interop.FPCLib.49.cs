@@ -45,6 +45,10 @@ namespace FPCLib
         void Save([In] bool fResetRequiredServices = false, [In] bool fReloadConfiguration = true);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(100)]
         void Refresh();
+        [DispId(114)]
+        string PersistentName { [DispId(114), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(105)]
+        FPCVendorParametersSets VendorParametersSets { [DispId(105), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// TypeLibFunc(1) marks this as restricted in the type library, so scripting clients do not
         /// see it. The event handle is passed as a 32-bit unsigned value.
@@ -102,7 +106,7 @@ namespace FPCLib
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(100)]
         void Refresh();
         /// <summary>
-        /// PersistentName and VendorParametersSets appear only in this redeclared list, between
+        /// PersistentName and VendorParametersSets appear in both lists, between
         /// Refresh and WaitForChanges; their place sets the vtable slots that follow.
         /// </summary>
         [DispId(114)]
