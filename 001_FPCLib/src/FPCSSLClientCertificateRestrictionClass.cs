@@ -54,6 +54,10 @@ namespace FPCLib
 		[DispId(100)]
 		public virtual extern void Refresh();
 
+		extern string IFPCSSLClientCertificateRestriction.PersistentName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+
+		extern FPCVendorParametersSets IFPCSSLClientCertificateRestriction.VendorParametersSets { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.Interface)] get; }
+
 		/// <summary>
 		/// Restricted (TypeLibFunc 1). hEvent is passed as a uint handle value.
 		/// </summary>

@@ -319,6 +319,24 @@ namespace FPCLib
         [DispId(100)]
         void Refresh();
         
+        [DispId(114)]
+        string PersistentName
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.BStr)]
+            [DispId(114)]
+            get;
+        }
+        
+        [DispId(105)]
+        FPCVendorParametersSets VendorParametersSets
+        {
+            [MethodImpl(MethodImplOptions.InternalCall)]
+            [return: MarshalAs(UnmanagedType.Interface)]
+            [DispId(105)]
+            get;
+        }
+        
         /// <summary>
         /// DispId and TypeLibFunc are listed in a different order from IFPCRuleElements2, but
         /// attribute order has no effect on the slot or its flags.
