@@ -54,6 +54,10 @@ namespace FPCLib
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(100)]
 		void Refresh();
+		[DispId(114)]
+		string PersistentName { [MethodImpl(MethodImplOptions.InternalCall)] [return: MarshalAs(UnmanagedType.BStr)] [DispId(114)] get; }
+		[DispId(105)]
+		FPCVendorParametersSets VendorParametersSets { [MethodImpl(MethodImplOptions.InternalCall), DispId(105)] [return: MarshalAs(UnmanagedType.Interface)] get; }
 		/// <summary>
 		/// TypeLibFunc 1 marks this method as restricted in the type library. The method takes the
 		/// event handle as a 32-bit unsigned value, so a handle wider than 32 bits cannot be passed
