@@ -32,7 +32,7 @@ namespace InetBlocker
             {
                 foreach (System.Collections.DictionaryEntry _de in ex.Data)
                 {
-                    logMessage.Add((string)_de.Value);
+                    logMessage.Add(Convert.ToString(_de.Value));
                 }
             }
 
