@@ -308,11 +308,15 @@ namespace InetBlocker
         {
             if (InetBlockerConfiguration.ContentChanged)
             {
-                // Yes saves and then lets the form close, No closes without saving, and Cancel
-                // keeps the form open.
+                // Yes saves and then lets the form close only if the save succeeded, No closes
+                // without saving, and Cancel keeps the form open.
                 DialogResult result = MessageBox.Show(StringsResource.Question_Save_Changes_To_ISA, string.Empty, MessageBoxButtons.YesNoCancel, MessageBoxIcon.Question);
                 if (result == DialogResult.Yes)
+                {
                     btnSaveData_Click(btnSaveData, new EventArgs());
+                    if (InetBlockerConfiguration.ContentChanged)
+                        e.Cancel = true;
+                }
                 else if (result == DialogResult.Cancel)
                     e.Cancel = true;
             }

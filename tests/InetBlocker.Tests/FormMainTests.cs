@@ -144,6 +144,20 @@ namespace InetBlocker.Tests
                 Assert.Equal(new[] { StringsResource.Question_Save_Changes_To_ISA }, modals.Messages);
             }
             Assert.False(main.IsDisposed);
+            try
+            {
+                InetBlockerConfiguration.ISAServerIP = "192.0.2.1";
+                InetBlockerConfiguration.ConfigurationChanged = true;
+                using (Modals modals = new Modals().Answer(DialogResult.Yes).Answer(DialogResult.OK))
+                    main.Close();
+                Assert.False(main.IsDisposed);
+                Assert.True(InetBlockerConfiguration.ContentChanged);
+            }
+            finally
+            {
+                InetBlockerConfiguration.ISAServerIP = "127.0.0.1";
+                InetBlockerConfiguration.ConfigurationChanged = true;
+            }
             using (Modals modals = new Modals().Answer(DialogResult.No))
                 main.Close();
             Assert.True(main.IsDisposed);
