@@ -190,13 +190,18 @@ namespace InetBlocker
         internal static void DeleteAllISAComputerSets(FPCArray fpcArray)
         {
             FPCComputerSets fpcComputerSets = fpcArray.RuleElements.ComputerSets;
+            List<string> namesToRemove = new List<string>();
             foreach (FPCComputerSet fpcComputerSet in fpcComputerSets)
             {
                 // Only prefixed sets are removed. All other computer sets in the array stay.
                 if (fpcComputerSet.Name.StartsWith(InetBlockerConfiguration.ComputerSetNamePrefix))
                 {
-                    fpcComputerSets.Remove(fpcComputerSet.Name);
+                    namesToRemove.Add(fpcComputerSet.Name);
                 }
+            }
+            foreach (string nameToRemove in namesToRemove)
+            {
+                fpcComputerSets.Remove(nameToRemove);
             }
         }
     }

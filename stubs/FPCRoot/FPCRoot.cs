@@ -196,6 +196,12 @@ namespace FPCRoot
             }
         }
 
+        IEnumerator Live()
+        {
+            for (int i = 0; i < _node.Items.Count; i++)
+                yield return Wrap(_node.Items[i]);
+        }
+
         object Dispatch(string name, object[] args, Type returnType)
         {
             // object members that may reach a transparent proxy
@@ -220,7 +226,7 @@ namespace FPCRoot
 
             var items = _node.Shape.ItemKind != null;
             if (name == "GetEnumerator" && args.Length == 0 && items)
-                return _node.Items.Select(Wrap).ToList().GetEnumerator();   // a snapshot: callers remove while enumerating
+                return Live();   // by position, so an item removed while enumerating moves the next one into its place
             if (name == _node.Shape.AddMethod && args.Length >= 1)
                 return Wrap(AddItem(args));
             if (name == "Remove" && args.Length == 1 && items)

@@ -25,6 +25,7 @@ namespace InetBlocker.Tests
             ConnectTo("127.0.0.1");
             FormMain main = Ui.ShowMain();
             Ui.Sets(main).Rows.Add(null, "Old", true);
+            Ui.Sets(main).Rows.Add(null, "Older", false);
             Ui.Click(main, "btnSaveData");
             Ui.Sets(main).Clear();
             DataRow lab = Ui.Sets(main).Rows.Add(null, "Lab", true, "first floor");
