@@ -145,7 +145,7 @@ namespace InetBlocker
         private static String GetKey(String keyNumber)
         {
             RegistryKey regKey = Registry.LocalMachine.OpenSubKey(@"SOFTWARE\InetBlocker");
-            string encryptedKey = regKey.GetValue("key" + keyNumber, string.Empty).ToString();
+            string encryptedKey = regKey == null ? string.Empty : regKey.GetValue("key" + keyNumber, string.Empty).ToString();
 
             if (encryptedKey == string.Empty)
             {
