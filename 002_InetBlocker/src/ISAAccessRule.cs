@@ -15,13 +15,13 @@ namespace InetBlocker
 		{
 			try
 			{
-				FPCLib.FPCPolicyRules fpcPolicyRules = ((FPCLib.IFPCArrayPolicy)((FPCLib.IFPCArray)fpcArray).ArrayPolicy).PolicyRules ;
+				FPCLib.FPCPolicyRules fpcPolicyRules = fpcArray.ArrayPolicy.PolicyRules ;
 				bool accessRuleExists = false ;
 				
 				// The loop doesn't break. If several rules share the name, the last one is kept.
 				foreach (FPCLib.FPCPolicyRule rule in fpcPolicyRules)
 				{
-					if (((FPCLib.IFPCPolicyRule)rule).Name == _accessRuleName)
+					if (rule.Name == _accessRuleName)
 					{
 						accessRuleExists = true ;
 						_fpcPolicyRule = rule ;
@@ -32,13 +32,13 @@ namespace InetBlocker
 				// Users". Only its source computer sets narrow it.
 				if (!accessRuleExists)
 				{
-					_fpcPolicyRule = ((FPCLib.IFPCPolicyRules)fpcPolicyRules).AddAccessRule(_accessRuleName) ;
+					_fpcPolicyRule = fpcPolicyRules.AddAccessRule(_accessRuleName) ;
 
-					((FPCLib.IFPCPolicyRule)_fpcPolicyRule).Description = _accessRuleDescription ;
-					((FPCLib.IFPCAccessProperties)((FPCLib.IFPCPolicyRule)_fpcPolicyRule).AccessProperties).AppliesToContentMethod = FPCLib.FpcAppliesToContentMethodType.fpcAllContent ;
-					((FPCLib.IFPCAccessProperties)((FPCLib.IFPCPolicyRule)_fpcPolicyRule).AccessProperties).ProtocolSelectionMethod = FPCLib.FpcProtocolSelectionType.fpcAll ;
-					((FPCLib.IFPCRefs)((FPCLib.IFPCSelectionIPs)((FPCLib.IFPCAccessProperties)((FPCLib.IFPCPolicyRule)_fpcPolicyRule).AccessProperties).DestinationSelectionIPs).Networks).Add("External", FPCLib.FpcIncludeStatus.fpcInclude) ;
-					((FPCLib.IFPCRefs)((FPCLib.IFPCAccessProperties)((FPCLib.IFPCPolicyRule)_fpcPolicyRule).AccessProperties).UserSets).Add("All Users", FPCLib.FpcIncludeStatus.fpcInclude) ;
+					_fpcPolicyRule.Description = _accessRuleDescription ;
+					_fpcPolicyRule.AccessProperties.AppliesToContentMethod = FPCLib.FpcAppliesToContentMethodType.fpcAllContent ;
+					_fpcPolicyRule.AccessProperties.ProtocolSelectionMethod = FPCLib.FpcProtocolSelectionType.fpcAll ;
+					_fpcPolicyRule.AccessProperties.DestinationSelectionIPs.Networks.Add("External", FPCLib.FpcIncludeStatus.fpcInclude) ;
+					_fpcPolicyRule.AccessProperties.UserSets.Add("All Users", FPCLib.FpcIncludeStatus.fpcInclude) ;
 				}
 			}
 			catch (Exception)
@@ -49,7 +49,7 @@ namespace InetBlocker
 					
 		public void AddSourceComputerSet(string name)
 		{
-			((FPCLib.IFPCRefs)((FPCLib.IFPCSelectionIPs)((FPCLib.IFPCPolicyRule)_fpcPolicyRule).SourceSelectionIPs).ComputerSets).Add(name, FPCLib.FpcIncludeStatus.fpcInclude) ;
+			_fpcPolicyRule.SourceSelectionIPs.ComputerSets.Add(name, FPCLib.FpcIncludeStatus.fpcInclude) ;
 		}
 
 		/// <summary>
@@ -58,7 +58,7 @@ namespace InetBlocker
 		/// </summary>
 		public void DeleteAllComputerSetsFromAccessRule()
 		{
-			((FPCLib.IFPCRefs)((FPCLib.IFPCSelectionIPs)((FPCLib.IFPCPolicyRule)_fpcPolicyRule).SourceSelectionIPs).ComputerSets).RemoveAll() ;
+			_fpcPolicyRule.SourceSelectionIPs.ComputerSets.RemoveAll() ;
 		}
 
 		/// <summary>
@@ -69,14 +69,14 @@ namespace InetBlocker
 		{
 			bool computerSetsExists = false ;
 
-			FPCLib.FPCPolicyRules fpcPolicyRules = ((FPCLib.IFPCArrayPolicy)((FPCLib.IFPCArray)fpcArray).ArrayPolicy).PolicyRules ;
+			FPCLib.FPCPolicyRules fpcPolicyRules = fpcArray.ArrayPolicy.PolicyRules ;
 			foreach (FPCLib.FPCPolicyRule rule in fpcPolicyRules)
 				{
-					if (((FPCLib.IFPCPolicyRule)rule).Name == _accessRuleName)
+					if (rule.Name == _accessRuleName)
 					{
-						foreach (FPCLib.FPCRef computerSet in ((FPCLib.IFPCSelectionIPs)((FPCLib.IFPCPolicyRule)rule).SourceSelectionIPs).ComputerSets)
+						foreach (FPCLib.FPCRef computerSet in rule.SourceSelectionIPs.ComputerSets)
 						{
-							if (((FPCLib.IFPCRef)computerSet).Name == computerSetName)
+							if (computerSet.Name == computerSetName)
 							{
 								computerSetsExists = true ;
 							}
