@@ -215,8 +215,8 @@ namespace InetBlocker
 
         private void dgvGroups_CellMouseDoubleClick(object sender, DataGridViewCellMouseEventArgs e)
         {
-            // Column 1 is the Name column. Double-clicks on other columns do nothing.
-            if (e.ColumnIndex == 1)
+            // Double-clicks on columns other than Name do nothing.
+            if (e.ColumnIndex == dgvcName.Index)
                 using (FormGroupItems formGroupItems = new FormGroupItems(dsISAData.Tables[CHILD_TABLE_NAME], bindingSourceISAData))
                     formGroupItems.ShowDialog();
         }
