@@ -68,7 +68,7 @@ namespace VelnoLio.Windows.Forms.Controls
 			this.tbOctet4.TabIndex = 4;
 			this.tbOctet4.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tbOctet_KeyUp);
 			this.tbOctet4.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbOctet_KeyPress);
-			this.tbOctet4.Validating += new System.ComponentModel.CancelEventHandler(this.mtbOctet_Validating);
+			this.tbOctet4.Validating += new System.ComponentModel.CancelEventHandler(this.tbOctet_Validating);
 			this.tbOctet4.TextChanged += new System.EventHandler(this.tbOctet_TextChanged);
             // 
             // tbOctet3
@@ -81,7 +81,7 @@ namespace VelnoLio.Windows.Forms.Controls
 			this.tbOctet3.TabIndex = 3;
 			this.tbOctet3.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tbOctet_KeyUp);
 			this.tbOctet3.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbOctet_KeyPress);
-			this.tbOctet3.Validating += new System.ComponentModel.CancelEventHandler(this.mtbOctet_Validating);
+			this.tbOctet3.Validating += new System.ComponentModel.CancelEventHandler(this.tbOctet_Validating);
 			this.tbOctet3.TextChanged += new System.EventHandler(this.tbOctet_TextChanged);
             // 
             // tbOctet2
@@ -94,7 +94,7 @@ namespace VelnoLio.Windows.Forms.Controls
 			this.tbOctet2.TabIndex = 2;
 			this.tbOctet2.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tbOctet_KeyUp);
 			this.tbOctet2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbOctet_KeyPress);
-			this.tbOctet2.Validating += new System.ComponentModel.CancelEventHandler(this.mtbOctet_Validating);
+			this.tbOctet2.Validating += new System.ComponentModel.CancelEventHandler(this.tbOctet_Validating);
 			this.tbOctet2.TextChanged += new System.EventHandler(this.tbOctet_TextChanged);
             // 
             // tbOctet1
@@ -107,7 +107,7 @@ namespace VelnoLio.Windows.Forms.Controls
 			this.tbOctet1.TabIndex = 1;
 			this.tbOctet1.KeyUp += new System.Windows.Forms.KeyEventHandler(this.tbOctet_KeyUp);
 			this.tbOctet1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbOctet_KeyPress);
-			this.tbOctet1.Validating += new System.ComponentModel.CancelEventHandler(this.mtbOctet_Validating);
+			this.tbOctet1.Validating += new System.ComponentModel.CancelEventHandler(this.tbOctet_Validating);
 			this.tbOctet1.TextChanged += new System.EventHandler(this.tbOctet_TextChanged);
             // 
             // lbDot1
@@ -199,7 +199,7 @@ namespace VelnoLio.Windows.Forms.Controls
 			} 
 		}
 
-		private void mtbOctet_Validating(object sender, CancelEventArgs e)
+		private void tbOctet_Validating(object sender, CancelEventArgs e)
 		{    //format 
 			try
 			{
