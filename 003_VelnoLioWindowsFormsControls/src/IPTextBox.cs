@@ -221,9 +221,9 @@ namespace VelnoLio.Windows.Forms.Controls
 		{    //nastavení akce které se má provést po stisknutí určité klávesy
 			TextBox tbSender = (TextBox) sender;
 
-			// Char 8 is Backspace. Only digits, Backspace and '.' get through. '.' only moves
+			// Only digits, Backspace and '.' get through. '.' only moves
 			// focus, so it never enters the text, and from the fourth field it wraps to the first.
-			if(e.KeyChar.ToString() == "." || Char.IsDigit(e.KeyChar) || e.KeyChar == 8)
+			if(e.KeyChar.ToString() == "." || Char.IsDigit(e.KeyChar) || e.KeyChar == (char)Keys.Back)
 			{
 				if(e.KeyChar.ToString() == ".")
 				{
@@ -262,7 +262,7 @@ namespace VelnoLio.Windows.Forms.Controls
 						this.tbOctet4.Focus();
                 }
 			}
-			else if( e.KeyValue == 8 && tbSender.Text.Length == 0)
+			else if( e.KeyValue == (int)Keys.Back && tbSender.Text.Length == 0)
 			{
 				// A field emptied by Backspace is refilled with "0" before focus moves back, so it
 				// never stays blank.
