@@ -146,8 +146,7 @@ namespace InetBlocker.Tests
             Assert.False(main.IsDisposed);
             try
             {
-                InetBlockerConfiguration.ISAServerIP = "192.0.2.1";
-                InetBlockerConfiguration.ConfigurationChanged = true;
+                Ui.ConnectTo("192.0.2.1");
                 using (Modals modals = new Modals().Answer(DialogResult.Yes).Answer(DialogResult.OK))
                     main.Close();
                 Assert.False(main.IsDisposed);
@@ -155,8 +154,7 @@ namespace InetBlocker.Tests
             }
             finally
             {
-                InetBlockerConfiguration.ISAServerIP = "127.0.0.1";
-                InetBlockerConfiguration.ConfigurationChanged = true;
+                Ui.ConnectTo("127.0.0.1");
             }
             using (Modals modals = new Modals().Answer(DialogResult.No))
                 main.Close();

@@ -12,17 +12,10 @@ namespace InetBlocker.Tests
     /// </summary>
     public class ISATests
     {
-        private static void ConnectTo(string server)
-        {
-            InetBlockerConfiguration.ISAServerIP = server;
-            InetBlockerConfiguration.LogAsAnotherUser = false;
-            InetBlockerConfiguration.ConfigurationChanged = true;
-        }
-
         [Fact]
         public void SavedGroupsReplaceTheServersAndAreReadBackFromANewConnection()
         {
-            ConnectTo("127.0.0.1");
+            Ui.ConnectTo("127.0.0.1");
             FormMain main = Ui.ShowMain();
             Ui.Sets(main).Rows.Add(null, "Old", true);
             Ui.Sets(main).Rows.Add(null, "Older", false);
@@ -37,7 +30,7 @@ namespace InetBlocker.Tests
                 main.Close();
             Assert.False(InetBlockerConfiguration.ContentChanged);
 
-            ConnectTo("127.0.0.1");
+            Ui.ConnectTo("127.0.0.1");
             ISAComputerSet[] sets = ISAComputerSet.GetAllISAComputerSets(ISAConnection.Instance.FPCArray);
             Assert.Equal(new[] { "Lab", "Office" }, sets.Select(s => s.Name).OrderBy(n => n));
             ISAComputerSet saved = sets.Single(s => s.Name == "Lab");
@@ -61,7 +54,7 @@ namespace InetBlocker.Tests
             Ui.Sets(main).Rows.Add(null, "Lab", true);
             try
             {
-                ConnectTo("192.0.2.1");
+                Ui.ConnectTo("192.0.2.1");
                 using (Modals modals = new Modals().Answer(DialogResult.OK))
                 {
                     Ui.Click(main, "btnReadData");
@@ -72,7 +65,7 @@ namespace InetBlocker.Tests
             }
             finally
             {
-                ConnectTo("127.0.0.1");
+                Ui.ConnectTo("127.0.0.1");
                 Ui.Close(main);
             }
         }

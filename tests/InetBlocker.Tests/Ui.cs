@@ -93,6 +93,13 @@ namespace InetBlocker.Tests
             Field<Control>(owner, name).Text = text;
         }
 
+        public static void ConnectTo(string server)
+        {
+            InetBlockerConfiguration.ISAServerIP = server;
+            InetBlockerConfiguration.LogAsAnotherUser = false;
+            InetBlockerConfiguration.ConfigurationChanged = true;
+        }
+
         public static FormMain ShowMain()
         {
             InetBlockerConfiguration.ReadDataOnStart = false;
