@@ -139,9 +139,23 @@ namespace FPCLib
 		extern void IFPCCacheRule2.Refresh();
 
 		/// <summary>
-		/// This is exposed only through IFPCCacheRule2. The class has no public PersistentName
-		/// member.
+		/// This is exposed only through IFPCCacheRule and IFPCCacheRule2. The class has no public
+		/// PersistentName member.
 		/// </summary>
+		extern string IFPCCacheRule.PersistentName
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.BStr)]
+			get;
+		}
+
+		extern FPCVendorParametersSets IFPCCacheRule.VendorParametersSets
+		{
+			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]
+			[return: MarshalAs(UnmanagedType.Interface)]
+			get;
+		}
+
 		extern string IFPCCacheRule2.PersistentName
 		{
 			[MethodImpl(MethodImplOptions.InternalCall, MethodCodeType = MethodCodeType.Runtime)]

@@ -34,6 +34,10 @@ namespace FPCLib
         void Save([In] bool fResetRequiredServices = false, [In] bool fReloadConfiguration = true);
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x64)]
         void Refresh();
+        [DispId(0x72)]
+        string PersistentName { [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0x72)] [return: MarshalAs(UnmanagedType.BStr)] get; }
+        [DispId(0x69)]
+        FPCVendorParametersSets VendorParametersSets { [DispId(0x69), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)] [return: MarshalAs(UnmanagedType.Interface)] get; }
         /// <summary>
         /// TypeLibFunc(1) flags this method as restricted in the type library. hEvent crosses the
         /// boundary as a 32-bit unsigned value.
