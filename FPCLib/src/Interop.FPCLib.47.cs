@@ -516,9 +516,8 @@ namespace FPCLib
           void LoadDocProperties([In()] [MarshalAs(UnmanagedType.IUnknown)] object pDocument, [Out()] [Optional()] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] out string ItemType, [Out()] [Optional()] [DefaultParameterValue(0)] out int OptionalData, [Out()] [Optional()] [DefaultParameterValue("0")] [MarshalAs(UnmanagedType.BStr)] out string Comment);
 
           /// <summary>
-          /// Save is declared before Refresh here, which is the reverse of the order in
-          /// IFPCPersist. Because position decides the vtable slot, this order has to follow the
-          /// native interface and must not be made to match the base declaration.
+          /// Save is declared before Refresh here, the same order as in IFPCPersist. Because
+          /// position decides the vtable slot, this order has to follow the native interface.
           /// </summary>
           [DispId(101)]
           
